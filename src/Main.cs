@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class Main : MonoBehaviour
+{
+    public static int lives = 5;
+}
