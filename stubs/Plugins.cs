@@ -1,4 +1,4 @@
-// Stand-ins for the plug-ins and services the scripts call. No frame loop, ads, billing, motor or speaker here.
+// Stand-ins for the plug-ins and services the scripts call: no ads, billing or sound here.
 using System;
 using UnityEngine;
 using UnityEngine.UI;

@@ -51,8 +51,10 @@ public class Jobs
         Assert.Equal(0, GamePlay.Instance.balls);
         Assert.True(GamePlay.Instance.isPlaying);
         VoodooSauce.rewardedVideoWatched = true;
+        midGameUI.gameObject.SetActive(true);
         midGameUI.WatchRV();
         VoodooSauce.rewardedVideoWatched = false;
         Assert.Equal(5, GamePlay.Instance.balls);
+        Assert.False(midGameUI.raycaster.enabled);
     }
 }
